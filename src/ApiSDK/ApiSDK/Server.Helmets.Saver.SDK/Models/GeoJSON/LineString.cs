@@ -1,0 +1,5 @@
+using System.Collections.Generic;
+
+namespace Server.Helmets.Saver.SDK.Models.GeoJSON;
+
+public class LineString : List<Point>, IGeoPrimitive { }

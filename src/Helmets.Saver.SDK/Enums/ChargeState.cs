@@ -1,0 +1,11 @@
+namespace Server.Helmets.Saver.SDK.Enums
+{
+	public enum ChargeState
+	{
+		Unknown = 0,
+		Discharging,
+		Charging,
+		ChargingFast,
+		ChargingFast2
+	}
+}

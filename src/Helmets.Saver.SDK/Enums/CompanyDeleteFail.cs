@@ -1,0 +1,10 @@
+namespace Server.Helmets.Saver.SDK.Enums
+{
+	public enum CompanyDeleteFail
+	{
+		Unknown = 0,
+		Forbidden,
+		HasUsersDependency,
+		HasHelmetsDependency
+	}
+}

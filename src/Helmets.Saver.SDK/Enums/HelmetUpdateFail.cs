@@ -1,0 +1,10 @@
+namespace Server.Helmets.Saver.SDK.Enums
+{
+	public enum HelmetUpdateFail
+	{
+		Unknown = 0,
+		Forbidden,
+		NameExists,
+		SimExists
+	}
+}

@@ -1,0 +1,7 @@
+namespace Server.Helmets.Saver.SDK.Enums
+{
+	public enum PatchFail 
+	{
+		NotFound = 0
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Server.Helmets.Saver.SDK.Models.Requests.Customer
+{
+    public class HelmetStateRequest
+    {
+        #region Public properties
+
+        [Required]
+        public long Id { get; set; }
+        public int UserId { get; set; }
+
+        [Required]
+        public DateTimeOffset To { get; set; }
+
+        #endregion
+    }
+}

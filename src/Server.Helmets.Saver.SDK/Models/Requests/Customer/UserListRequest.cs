@@ -1,0 +1,16 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Server.Helmets.Saver.SDK.Models.Requests.Customer
+{
+    public class UserListRequest
+    {
+        #region Public properties
+
+        public int UserId { get; set; }
+
+        [Required]
+        public int CompanyId { get; set; }
+
+        #endregion
+    }
+}

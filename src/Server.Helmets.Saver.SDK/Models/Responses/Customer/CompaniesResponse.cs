@@ -1,0 +1,8 @@
+using Server.Lib.ApiInteraction.Models;
+
+namespace Server.Helmets.Saver.SDK.Models.Responses.Customer
+{
+    public class CompaniesResponse : DataRangeResponse<CompanyResponse>
+    {
+    }
+}
