@@ -7,43 +7,6 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Server.Helmets.Saver.SDK.Models.IncomingEvents {
 
-  /// <summary>Holder for reflection information generated from GNSS.proto</summary>
-  public static partial class GnssReflection {
-
-    #region Descriptor
-    /// <summary>File descriptor for GNSS.proto</summary>
-    public static pbr::FileDescriptor Descriptor {
-      get { return descriptor; }
-    }
-    private static pbr::FileDescriptor descriptor;
-
-    static GnssReflection() {
-      byte[] descriptorData = global::System.Convert.FromBase64String(
-          string.Concat(
-            "CgpHTlNTLnByb3RvEitTZXJ2ZXIuSGVsbWV0cy5TYXZlci5TREsuTW9kZWxz",
-            "LkluY29taW5nRXZlbnRzIs4CCgRHTlNTEkcKBGRhdGEYASADKAsyOS5TZXJ2",
-            "ZXIuSGVsbWV0cy5TYXZlci5TREsuTW9kZWxzLkluY29taW5nRXZlbnRzLkdO",
-            "U1MuRGF0YVBvaW50EkUKBHNhdHMYAiADKAsyNy5TZXJ2ZXIuSGVsbWV0cy5T",
-            "YXZlci5TREsuTW9kZWxzLkluY29taW5nRXZlbnRzLkdOU1MuU2F0SW5mbxrG",
-            "AQoJRGF0YVBvaW50EhIKCkV2ZW50VGltZRgBIAEoDRIPCgdMYXRpdHVkZRgC",
-            "IAEoERIQCghMb25naXR1ZGUYAyABKBESDQoFU3BlZWQYBCABKA0SDgoGQ291",
-            "cnNlGAUgASgNGroCCgdTYXRJbmZvEksKB0ZpeE1vZGUYASABKA4yOi5TZXJ2",
-            "ZXIuSGVsbWV0cy5TYXZlci5TREsuTW9kZWxzLkluY29taW5nRXZlbnRzLkdO",
-            "U1MuU2F0SW5mby5GaXhNb2RlEhEKCVNhdHNJblZpZXcYAiABKA0SEAoIU2F0",
-            "c1VzZWQYAyABKA0SEgoKRXZlbnRUaW1lGAQgASgNEg4KBlNhdE51bRgFIAEo",
-            "DRIRCglTYXRTaWduYWwYBiABKBESEwoLU2F0QXppbXV0aBgHIAEoDRIVCg1T",
-            "YXRFbGV2YXRpb24YCCABKA0iQQoHRml4TW9kZRILCgdVTktOT1dOEAASDAoI",
-            "Tk9fRklYEAESCwoHRklYXzJEEAISCwoHRklYXzNEEANiBnByb3RvMw=="));
-      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { },
-          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Server.Helmets.Saver.SDK.Models.IncomingEvents.GNSS), global::Server.Helmets.Saver.SDK.Models.IncomingEvents.GNSS.Parser, new[]{ "Data", "Sats" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Server.Helmets.Saver.SDK.Models.IncomingEvents.GNSS.Types.DataPoint), global::Server.Helmets.Saver.SDK.Models.IncomingEvents.GNSS.Types.DataPoint.Parser, new[]{ "EventTime", "Lat", "Lon", "Speed", "Course" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Server.Helmets.Saver.SDK.Models.IncomingEvents.GNSS.Types.SatInfo), global::Server.Helmets.Saver.SDK.Models.IncomingEvents.GNSS.Types.SatInfo.Parser, new[]{ "FixMode", "SatsInView", "SatsUsed", "EventTime", "SatNum", "SatSignal", "SatAzimuth", "SatElevation" }, null, new[]{ typeof(global::Server.Helmets.Saver.SDK.Models.IncomingEvents.GNSS.Types.SatInfo.Types.FixMode) }, null, null)})
-          }));
-    }
-    #endregion
-
-  }
   #region Messages
   /// <summary>
   /// GNSS-навигационные данные
