@@ -99,7 +99,7 @@ namespace Server.Helmets.Saver.SDK.Concrete.Customer
 		public Task AddToCompanyAsync(HelmetAddToCompanyRequest request)
 		{
 			const string url = "/customer/Helmets/AddToCompany";
-			return _httpApiClient.RequestAsync<HelmetDeleteFail>(url, request, HttpMethod.Post);
+			return _httpApiClient.RequestAsync<HelmetAddToCompanyFail>(url, request, HttpMethod.Post);
 		}
 	}
 }

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Builder;
+using Server.Lib.ApiInteraction.Abstract;
+using Xunit;
+
+namespace Server.Helmets.Saver.SDK.Tests
+{
+	/// <summary>
+	/// The Helmets Saver stand-in, started in-process on a loopback port for one test class
+	/// </summary>
+	public sealed class StandInServer : IAsyncLifetime
+	{
+		private WebApplication _app;
+
+		public string Host { get; private set; }
+
+		public IRequestContainer RequestContainer { get; } = new TestRequestContainer();
+
+		public async Task InitializeAsync()
+		{
+			_app = Program.Build(new[] { "--urls", "http://127.0.0.1:0" });
+			await _app.StartAsync();
+			Host = _app.Urls.Single();
+		}
+
+		public async Task DisposeAsync() => await _app.DisposeAsync();
+
+		private class TestRequestContainer : IRequestContainer
+		{
+			public IDictionary<string, string> Headers { get; } = new Dictionary<string, string> { ["X-Caller"] = "tests" };
+		}
+	}
+}
