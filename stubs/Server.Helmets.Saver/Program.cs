@@ -3,8 +3,11 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using System.IO;
 using System.Linq;
+using System.Text.Json;
 using System.Threading;
+using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
@@ -14,6 +17,8 @@ using Server.Helmets.Saver.SDK.Models.Requests.Customer;
 using Server.Helmets.Saver.SDK.Models.Requests.Manager;
 using Server.Helmets.Saver.SDK.Models.Responses;
 using Server.Helmets.Saver.SDK.Models.Responses.Customer;
+using Server.Helmets.Saver.SDK.Models.Responses.Inner;
+using Inner = Server.Helmets.Saver.SDK.Models.Requests.Inner;
 
 namespace Server.Helmets.Saver
 {
@@ -22,11 +27,17 @@ namespace Server.Helmets.Saver
 		public static void Main(string[] args) => Build(args).Run();
 
 		/// <summary>
-		/// Builds the stand-in from the command line's arguments, e.g. --urls http://127.0.0.1:5080
+		/// Builds the stand-in from the command line's arguments, e.g. --urls http://127.0.0.1:5080 --incidents incidents.json.
+		/// The real server finds incidents in the packets that helmets send; the stand-in receives none, so it holds the incidents
+		/// it is given: the list, or else the JSON array of IncidentProperties in the file that --incidents names.
 		/// </summary>
-		public static WebApplication Build(string[] args)
+		public static WebApplication Build(string[] args, IEnumerable<IncidentProperties> incidents = null)
 		{
 			var app = WebApplication.CreateBuilder(args).Build();
+			var incidentsFile = app.Configuration["incidents"];
+			var heldIncidents = incidents?.ToList() ?? (incidentsFile == null ? new List<IncidentProperties>()
+				: JsonSerializer.Deserialize<List<IncidentProperties>>(File.ReadAllText(incidentsFile), new JsonSerializerOptions(JsonSerializerDefaults.Web)));
+			var lastPolled = new Dictionary<int, DateTimeOffset>();
 			var companies = new SortedDictionary<int, CompanyResponse>();
 			var helmets = new SortedDictionary<long, HelmetAttributesResponse>();
 			var userLinks = new List<(int CompanyId, int UserId)>();
@@ -55,6 +66,24 @@ namespace Server.Helmets.Saver
 
 			CompanySimpleResponse Simple(int companyId) => new() { Id = companyId, Name = companies[companyId].Name };
 			CompanySimpleResponse FirstCompany(long serial) => helmetLinks.Where(link => link.Serial == serial).Select(link => Simple(link.CompanyId)).FirstOrDefault();
+			bool IsValid(long serial, int companyId, string tag) => helmets.TryGetValue(serial, out var helmet)
+				&& (companyId == 0 || helmetLinks.Contains((serial, companyId)))
+				&& (tag == null || helmet.Tags?.Contains(tag) == true);
+			IncidentsResponse IncidentsOf(List<IncidentProperties> found) => new()
+			{
+				Data = found,
+				OldestReceiptTime = found.Select(incident => incident.ReceiptTime).DefaultIfEmpty().Min(),
+				LastReceiptTime = found.Select(incident => incident.ReceiptTime).DefaultIfEmpty().Max(),
+				HelmetsDict = found.Select(incident => incident.Serial).Distinct().Where(helmets.ContainsKey).ToDictionary(serial => serial,
+					serial => new HelmetSimpleResponse { Serial = serial, Name = helmets[serial].Name, Sim = helmets[serial].Sim })
+			};
+			// the incidents' type numbers are EventType's
+			HelmetEventsResponse EventsOf(long serial, DateTimeOffset from, DateTimeOffset to)
+			{
+				var events = heldIncidents.Where(incident => incident.Serial == serial && incident.EventTime >= from && incident.EventTime <= to).OrderBy(incident => incident.EventTime)
+					.Select(incident => new HelmetAnyTypeEventProperties { Type = (EventType)incident.Type, EventTime = incident.EventTime }).ToList();
+				return new HelmetEventsResponse { Data = events, Total = events.Count };
+			}
 			// the companies' fails are read by the client as text
 			IResult CompanyFail(Enum fail) => Results.Text(fail.ToString(), statusCode: StatusCodes.Status409Conflict);
 
@@ -199,7 +228,79 @@ namespace Server.Helmets.Saver
 			api.MapDelete("/customer/Helmets/DeleteCompanyLink", ([FromBody] HelmetDeleteFromCompanyRequest request) =>
 				helmetLinks.Remove((request.Serial, request.CompanyId)) ? Results.Ok() : Results.NotFound());
 
+			// the stand-in receives no GPS: no tracks
+			api.MapGet("/customer/Helmets/Stats", ([AsParameters] HelmetStatsRequest request) =>
+			{
+				if (!helmets.TryGetValue(request.Id, out var helmet))
+					return Results.NotFound();
+
+				var to = request.To ?? DateTimeOffset.UtcNow;
+				return Results.Ok(new HelmetStatsResponse
+				{
+					Attributes = helmet,
+					Company = FirstCompany(helmet.Serial),
+					Events = EventsOf(helmet.Serial, request.From, to),
+					Tracks = new HelmetTracksGeoJSONResponse { Features = new() },
+					Timelines = new DigitalTimelinesResponse { From = request.From, To = to }
+				});
+			});
+
+			api.MapGet("/customer/Incidents", ([AsParameters] IncidentsRequest request) => Results.Ok(IncidentsOf(heldIncidents
+				.Where(incident => incident.EventTime <= (request.To ?? DateTimeOffset.UtcNow)).OrderByDescending(incident => incident.EventTime).Take(request.Take).ToList())));
+
+			// checks once and answers at once: what was received after the last incident that this user got from a long poll
+			api.MapGet("/customer/Incidents/LongPolling", ([AsParameters] IncidentsLongPollingRequest request) =>
+			{
+				var found = heldIncidents.Where(incident => !lastPolled.TryGetValue(request.UserId, out var last) || incident.ReceiptTime > last)
+					.OrderByDescending(incident => incident.EventTime).ToList();
+				if (found.Count == 0)
+					return Results.NoContent();
+
+				var answer = IncidentsOf(found);
+				lastPolled[request.UserId] = answer.LastReceiptTime;
+				return Results.Ok(answer);
+			});
+
+			api.MapGet("/inner/Helmets/Stats", ([AsParameters] Inner.HelmetStatsRequest request) =>
+			{
+				if (!helmets.ContainsKey(request.HelmetSerial))
+					return Results.NotFound();
+
+				var to = request.To ?? DateTimeOffset.UtcNow;
+				return Results.Ok(new HelmetStatsAnalogResponse
+				{
+					Events = EventsOf(request.HelmetSerial, request.From, to),
+					Tracks = new HelmetTracksGeoJSONResponse { Features = new() },
+					Timelines = new AnalogTimelinesResponse { From = request.From, To = to }
+				});
+			});
+
+			api.MapGet("/inner/Helmets/IsValid", ([AsParameters] Inner.HelmetIsValidRequest request) =>
+				Results.Ok(new HelmetIsValidResponse { IsValid = IsValid(request.HelmetSerial, request.CompanyId, request.Tag) }));
+
+			api.MapGet("/inner/Helmets/AreValid", (HelmetsAreValidQuery request) => Results.Ok(new HelmetsAreValidResponse
+			{
+				HelmetsStatus = request.HelmetsSerials.Distinct().ToDictionary(serial => serial, serial => IsValid(serial, request.CompanyId, request.Tag))
+			}));
+
 			return app;
+		}
+	}
+
+	/// <summary>
+	/// HelmetsAreValidRequest bound from the query string, where its list of serials arrives as repeated keys
+	/// </summary>
+	public class HelmetsAreValidQuery : Inner.HelmetsAreValidRequest
+	{
+		public static ValueTask<HelmetsAreValidQuery> BindAsync(HttpContext http)
+		{
+			var query = http.Request.Query;
+			return ValueTask.FromResult(new HelmetsAreValidQuery
+			{
+				HelmetsSerials = query["HelmetsSerials"].Count == 0 ? null : query["HelmetsSerials"].Select(long.Parse).ToList(),
+				CompanyId = int.TryParse(query["CompanyId"], out var companyId) ? companyId : 0,
+				Tag = query["Tag"]
+			});
 		}
 	}
 }

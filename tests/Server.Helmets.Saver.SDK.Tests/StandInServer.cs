@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
+using Server.Helmets.Saver.SDK.Models.Responses.Customer;
 using Server.Lib.ApiInteraction.Abstract;
 using Xunit;
 
@@ -10,7 +11,7 @@ namespace Server.Helmets.Saver.SDK.Tests
 	/// <summary>
 	/// The Helmets Saver stand-in, started in-process on a loopback port for one test class
 	/// </summary>
-	public sealed class StandInServer : IAsyncLifetime
+	public class StandInServer : IAsyncLifetime
 	{
 		private WebApplication _app;
 
@@ -18,9 +19,14 @@ namespace Server.Helmets.Saver.SDK.Tests
 
 		public IRequestContainer RequestContainer { get; } = new TestRequestContainer();
 
-		public async Task InitializeAsync()
+		/// <summary>
+		/// The incidents that the stand-in starts with
+		/// </summary>
+		protected virtual IEnumerable<IncidentProperties> Incidents => null;
+
+		public virtual async Task InitializeAsync()
 		{
-			_app = Program.Build(new[] { "--urls", "http://127.0.0.1:0" });
+			_app = Program.Build(new[] { "--urls", "http://127.0.0.1:0" }, Incidents);
 			await _app.StartAsync();
 			Host = _app.Urls.Single();
 		}
