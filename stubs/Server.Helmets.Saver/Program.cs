@@ -51,7 +51,7 @@ namespace Server.Helmets.Saver
 				var request = context.Arguments[0];
 				var results = new List<ValidationResult>();
 				if (!Validator.TryValidateObject(request, new ValidationContext(request), results, true))
-					return Results.Text(string.Join("\n", results.Select(result => result.ErrorMessage)), statusCode: 400);
+					return Results.Text(string.Join("\n", results.Select(result => result.ErrorMessage)), statusCode: StatusCodes.Status400BadRequest);
 
 				await gate.WaitAsync();
 				try
