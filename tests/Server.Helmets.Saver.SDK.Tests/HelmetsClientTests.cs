@@ -5,8 +5,6 @@ using System.Threading.Tasks;
 using Server.Helmets.Saver.SDK.Concrete.Customer;
 using Server.Helmets.Saver.SDK.Enums;
 using Server.Helmets.Saver.SDK.Models.Requests.Customer;
-using Server.Helmets.Saver.SDK.Models.Requests.Manager;
-using Server.Helmets.Saver.SDK.Models.Responses.Customer;
 using Server.Lib.ApiInteraction.Models;
 using Xunit;
 
@@ -23,17 +21,10 @@ namespace Server.Helmets.Saver.SDK.Tests
 			_helmets = new HelmetsClient(server.Host, server.RequestContainer);
 		}
 
-		private async Task<CompanyResponse> CompanyWithUserAsync(string name, int userId)
-		{
-			var company = await new CompaniesClient(_server.Host, _server.RequestContainer).CreateAsync(new CompanyCreateRequest { Name = name });
-			await new UsersClient(_server.Host, _server.RequestContainer).AddAsync(new UserActionRequest { CompanyId = company.Id, CompanyUserId = userId });
-			return company;
-		}
-
 		[Fact]
 		public async Task RegistersUpdatesAndDeletesHelmet()
 		{
-			var company = await CompanyWithUserAsync("Registry", 31);
+			var company = await _server.CompanyWithUserAsync("Registry", 31);
 
 			var created = await _helmets.RegisterAsync(new HelmetCreateRequest { UserId = 31, Serial = 3001, Name = "H-3001", Sim = 79000003001, Tags = new List<string> { "night" } });
 			Assert.Equal((3001L, 31), (created.Id, created.TrOwnerId));
@@ -58,7 +49,7 @@ namespace Server.Helmets.Saver.SDK.Tests
 		[Fact]
 		public async Task ListsPagesAndDetailsOfCompanyHelmets()
 		{
-			var company = await CompanyWithUserAsync("Lookup", 41);
+			var company = await _server.CompanyWithUserAsync("Lookup", 41);
 			foreach (var serial in new long[] { 4003, 4001, 4002 })
 				await _helmets.RegisterAsync(new HelmetCreateRequest { UserId = 41, Serial = serial, Name = "H-" + serial, Sim = 79000000000 + serial });
 
@@ -77,7 +68,7 @@ namespace Server.Helmets.Saver.SDK.Tests
 		[Fact]
 		public async Task LinksHelmetToCompanyAndBack()
 		{
-			var company = await CompanyWithUserAsync("Links", 51);
+			var company = await _server.CompanyWithUserAsync("Links", 51);
 			await _helmets.RegisterAsync(new HelmetCreateRequest { UserId = 52, Serial = 5001, Name = "H-5001", Sim = 79000005001 });
 			var link = new HelmetAddToCompanyRequest { Serial = 5001, CompanyId = company.Id };
 

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using Server.Helmets.Saver.SDK.Concrete.Customer;
 using Server.Helmets.Saver.SDK.Enums;
 using Server.Helmets.Saver.SDK.Models.Requests.Customer;
-using Server.Helmets.Saver.SDK.Models.Requests.Manager;
 using Server.Helmets.Saver.SDK.Models.Responses.Customer;
 using Server.Lib.ApiInteraction.Models;
 using Xunit;
@@ -33,8 +32,7 @@ namespace Server.Helmets.Saver.SDK.Tests
 		public override async Task InitializeAsync()
 		{
 			await base.InitializeAsync();
-			CompanyId = (await new CompaniesClient(Host, RequestContainer).CreateAsync(new CompanyCreateRequest { Name = "Mine" })).Id;
-			await new UsersClient(Host, RequestContainer).AddAsync(new UserActionRequest { CompanyId = CompanyId, CompanyUserId = 61 });
+			CompanyId = (await CompanyWithUserAsync("Mine", 61)).Id;
 			await new HelmetsClient(Host, RequestContainer).RegisterAsync(new HelmetCreateRequest
 			{
 				UserId = 61, Serial = 6001, Name = "H-6001", Sim = 79000006001, Tags = new List<string> { "night" }

@@ -2,6 +2,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
+using Server.Helmets.Saver.SDK.Concrete.Customer;
+using Server.Helmets.Saver.SDK.Models.Requests.Customer;
+using Server.Helmets.Saver.SDK.Models.Requests.Manager;
 using Server.Helmets.Saver.SDK.Models.Responses.Customer;
 using Server.Lib.ApiInteraction.Abstract;
 using Xunit;
@@ -32,6 +35,16 @@ namespace Server.Helmets.Saver.SDK.Tests
 		}
 
 		public async Task DisposeAsync() => await _app.DisposeAsync();
+
+		/// <summary>
+		/// Creates a company and links the user to it, through the clients
+		/// </summary>
+		public async Task<CompanyResponse> CompanyWithUserAsync(string name, int userId)
+		{
+			var company = await new CompaniesClient(Host, RequestContainer).CreateAsync(new CompanyCreateRequest { Name = name });
+			await new UsersClient(Host, RequestContainer).AddAsync(new UserActionRequest { CompanyId = company.Id, CompanyUserId = userId });
+			return company;
+		}
 
 		private class TestRequestContainer : IRequestContainer
 		{
