@@ -15,6 +15,14 @@ namespace Server.Helmets.Saver.SDK.Tests
 			point.SetUTo(2000);
 
 			Assert.Equal(new[] { 37.6, 55.7, 1000, 2000 }, point);
+
+			var endFirst = new Point { 37.6, 55.7 };
+
+			endFirst.SetUTo(2000);
+			Assert.Equal(DateTimeOffset.FromUnixTimeSeconds(2000), endFirst.GetFrom());
+			endFirst.SetUFrom(1000);
+
+			Assert.Equal(new[] { 37.6, 55.7, 1000, 2000 }, endFirst);
 		}
 
 		[Fact]
